@@ -1,9 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Infragistics.Controls.Layouts;
-using System.Security.AccessControl;
-using System.Security.Cryptography.X509Certificates;
-using System.Windows.Forms;
 
 
 namespace TileManager
